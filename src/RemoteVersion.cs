@@ -1,0 +1,16 @@
+namespace Atlassian.Jira.Remote
+{
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using JsonAttribute = Newtonsoft.Json.JsonPropertyAttribute;
+    using IgnoreJsonAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
+
+
+
+    public class RemoteVersion
+    {
+        public string name;
+    }
+}
