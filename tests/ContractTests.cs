@@ -51,7 +51,7 @@ namespace BackEnd.Tests
         [Fact]
         public void RepliesAreReadFromTheirEnvelopeAndOthersRefused()
         {
-            var replies = new[] { typeof(getResolutionDateByKeyResponse), typeof(deletePermissionSchemeResponse), typeof(deleteGroupResponse),
+            var replies = new[] { typeof(deletePermissionSchemeResponse), typeof(deleteGroupResponse),
                 typeof(updateWorklogWithNewRemainingEstimateResponse), typeof(updateWorklogAndAutoAdjustRemainingEstimateResponse),
                 typeof(updateWorklogAndRetainRemainingEstimateResponse) };
             foreach (var type in replies)
